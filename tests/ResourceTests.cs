@@ -30,9 +30,8 @@ namespace BleBleBle.Android.Tests {
 				var ids = kind.GetFields(BindingFlags.Public | BindingFlags.Static).Select(field => (int)field.GetValue(null)).ToList();
 				Assert.NotEmpty(ids);
 				Assert.All(ids, id => Assert.Equal(0x7f, id >> 24));
-				Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct());
 				Assert.Equal(ids.Count, ids.Distinct().Count());
-				typeBytes.Add((ids[0] >> 16) & 0xff);
+				typeBytes.Add(Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct()));
 			}
 			Assert.Equal(9, typeBytes.Distinct().Count());
 		}
